@@ -1,0 +1,10 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.School.Ages;
+
+/// <summary>
+/// Concrete filter input.
+/// </summary>
+public class GetAgesInput : GetAgesInputBase
+{
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using Zaltavan.School;
+
+namespace Zaltavan.School.Contacts
+{
+    /// <summary>
+    /// Keeps the same limits as ContactWayCreateDto.
+    /// </summary>
+    public class ContactWayUpdateDto
+    {
+        [Required]
+        [StringLength(128)]
+        public string Name { get; set; } = null!; 
+        [StringLength(128)]
+        public string? DisplayName { get; set; }
+        [StringLength(256)]
+        public string? Description { get; set; }
+        public int DisplayOrder { get; set; }
+    }
+}
