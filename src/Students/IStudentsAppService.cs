@@ -91,7 +91,7 @@ public interface IStudentsAppService : IApplicationService
     /// The returned count is an int rather than the created records.
     /// </summary>
     Task<int> CreateByImportAsync(List<StudentCreateDto> input);
-    Task<int> CreateByExcelImportAsync(ImportFileInput input);
+    Task<int> CreateByExcelImportAsync(ImportManyWithStreamInput input);
 
     Task<FileDto> GetStudentCertificatesAsync(GetStudentCertificatesInput input);
     Task<FileDto> CreateCertificateAsync(CreateCertificateInput input);

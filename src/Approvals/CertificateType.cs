@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Approvals;
+
+/// <summary>
+/// 证书类型
+/// </summary>
+public enum CertificateType
+{
+    Graduation,
+    Completion,
+    Withdrawal
+}

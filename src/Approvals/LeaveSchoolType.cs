@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Approvals;
+
+/// <summary>
+/// 离校类型
+/// </summary>
+public enum LeaveSchoolType
+{
+    Graduation,
+    Transfer,
+    Withdrawal
+}

@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Buildings;
+
+/// <summary>
+/// 楼栋状态
+/// </summary>
+public enum BuildingStatus
+{
+    InUse,
+    Idle,
+    UnderMaintenance
+}

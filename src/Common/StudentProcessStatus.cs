@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Common;
+
+/// <summary>
+/// 处理状态
+/// </summary>
+public enum StudentProcessStatus
+{
+    Unprocessed,
+    Processing,
+    Processed
+}

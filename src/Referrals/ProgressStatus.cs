@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Referrals;
+
+/// <summary>
+/// 推荐进度状态
+/// </summary>
+public enum ProgressStatus
+{
+    NotStarted,
+    InProgress,
+    Completed
+}

@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Referrals;
+
+/// <summary>
+/// 结算状态
+/// </summary>
+public enum SettlementStatus
+{
+    Unsettled,
+    PartiallySettled,
+    Settled
+}

@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Rooms;
+
+/// <summary>
+/// 床位状态
+/// </summary>
+public enum BunkStatus
+{
+    Vacant,
+    Occupied,
+    Unavailable
+}

@@ -1,0 +1,11 @@
+namespace Zaltavan.School.Rooms;
+
+/// <summary>
+/// 房间状态
+/// </summary>
+public enum RoomStatus
+{
+    Available,
+    Full,
+    Unavailable
+}

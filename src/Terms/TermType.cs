@@ -1,0 +1,10 @@
+namespace Zaltavan.School.Terms;
+
+/// <summary>
+/// 课时类型
+/// </summary>
+public enum TermType
+{
+    Regular,
+    Holiday
+}
