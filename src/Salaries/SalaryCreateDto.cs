@@ -59,10 +59,10 @@ public class SalaryCreateDtoValidator : AbstractValidator<SalaryCreateDto>
     {
         _localizer = localizer;
         
-        // NotEmpty fails on both null and Guid.Empty for a nullable Guid.
+        // NotEmpty fails on null; for a nullable Guid it lets Guid.Empty through.
         RuleFor(x => x.StaffId).NotEmpty().WithMessage(_localizer["SalaryStaffCannotBeNull"]);
         
-        // Repeats the Guid.Empty check with the same message.
+        // Rejects Guid.Empty, which NotEmpty lets through, with the same message.
         RuleFor(x => x.StaffId).NotEqual(Guid.Empty).WithMessage(_localizer["SalaryStaffCannotBeNull"]);
         
         // Same checks for the pay structure, with its own message.
